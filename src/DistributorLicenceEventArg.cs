@@ -1,0 +1,15 @@
+using System;
+
+using DistrContext;
+
+using NLog;
+
+namespace Distributor.Admin.Classes
+{
+    public sealed class DistributorLicenceEventArg : EventArgs
+    {
+        public IDistributorUser Result { get; set; }
+
+        public Exception Exception { get; set; }
+    }
+}

@@ -1,0 +1,4 @@
+namespace Distributor.Admin.Classes
+{
+    public delegate void ListenerEvent(UpdateArgument argument);
+}
