@@ -20,7 +20,7 @@ namespace Distributor.Admin.Classes
             return code;
         }
 
-        public static string GetHeshCode(string input)
+        public static string GetHeshCode(this string input)
         {
             if (string.IsNullOrWhiteSpace(input))
                 return string.Empty;
