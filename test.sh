@@ -4,6 +4,7 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 if ! command -v mono >/dev/null; then
+    export DEBIAN_FRONTEND=noninteractive
     apt-get update && apt-get install -y --no-install-recommends mono-devel
 fi
 pg_lsclusters -h | grep -q '^15 *main .*online' || pg_ctlcluster 15 main start

@@ -180,11 +180,10 @@ namespace Devart.Data.Linq
 
         private static List<Column> Columns(Type type)
         {
-            return type.GetProperties()
-                .Select(p => new Column { Property = p, Attribute = p.GetCustomAttribute<ColumnAttribute>() })
-                .Where(c => c.Attribute != null)
-                .Select(c => { c.Name = c.Attribute.Name ?? c.Property.Name; return c; })
-                .ToList();
+            return (from p in type.GetProperties()
+                    let attribute = p.GetCustomAttribute<ColumnAttribute>()
+                    where attribute != null
+                    select new Column { Property = p, Attribute = attribute, Name = attribute.Name ?? p.Name }).ToList();
         }
 
         private static object FromDb(object value, Type type)

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.Linq;
 using System.Security.Authentication;
-using Distributor.Admin.Classes;
 using Distributor.Admin.Classes.Properties;
 using Npgsql;
 using Xunit;

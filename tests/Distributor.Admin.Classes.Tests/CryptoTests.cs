@@ -1,6 +1,5 @@
 using System;
 using System.Text;
-using Distributor.Admin.Classes;
 using Newtonsoft.Json;
 using Xunit;
 

@@ -1,4 +1,3 @@
-using Distributor.Admin.Classes;
 using Xunit;
 
 namespace Distributor.Admin.Classes.Tests

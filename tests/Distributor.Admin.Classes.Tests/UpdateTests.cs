@@ -1,7 +1,5 @@
 using System;
 using System.Threading;
-using System.Timers;
-using Distributor.Admin.Classes;
 using Xunit;
 
 namespace Distributor.Admin.Classes.Tests
