@@ -15,4 +15,5 @@ as_postgres() { su postgres -c "psql -v ON_ERROR_STOP=1 -qtAc \"$1\""; }
 [ "$(as_postgres "SELECT 1 FROM pg_database WHERE datname = 'distrdev'")" = 1 ] ||
     as_postgres "CREATE DATABASE distrdev OWNER distrdev"
 PGPASSWORD=distrdev PGOPTIONS=--client-min-messages=warning psql -q -v ON_ERROR_STOP=1 -h 127.0.0.1 -U distrdev -d distrdev -f src/DistrContext/DistrDev.sql
-dotnet test Distributor.Admin.Classes.slnx
+dotnet build Distributor.Admin.Classes.slnx
+dotnet test Distributor.Admin.Classes.slnx --no-build
