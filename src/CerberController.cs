@@ -204,7 +204,7 @@ namespace Distributor.Admin.Classes
                         {
                             var elSysUser = context.ELSYSUSERs.FirstOrDefault(
                                 x => x.USERID == cerberlog.LOGINID);
-                            distributorUser.LoginName = elSysUser.NAME;
+                            distributorUser.LoginName = elSysUser.With(x => x.NAME);
                         }
                         else
                         {

@@ -31,6 +31,8 @@ namespace Distributor.Admin.Classes
 
             var key = user.ToPassport();
 
+            if (_users.ContainsKey(key))
+                return string.Empty;
             _users.Add(key, user);
             using (var dtx = new DistrDataContext(ConnectionString))
             {

@@ -21,7 +21,7 @@ namespace Distributor.Admin.Classes.Tests
             var section = (ClientSettingsSection)ConfigurationManager.GetSection(
                 "applicationSettings/Distributor.Admin.Classes.Properties.Settings");
             Settings.Default["connectionstring"] = section.Settings.Get("connectionstring").Value.ValueXml.InnerText;
-            Sql("DELETE FROM DISTRDEV.CERBER_LOGS WHERE LOGIN_ID IN (9001, 9002, 9100)");
+            Sql("DELETE FROM DISTRDEV.CERBER_LOGS WHERE LOGIN_ID IN (9001, 9002, 9003, 9100)");
             Sql("DELETE FROM DISTRDEV.V_DIC_PERSON WHERE ID = 9100");
             Sql("DELETE FROM DISTRDEV.SOLRILOR_USER WHERE USER_ID IN (9001, 9002)");
             Sql("INSERT INTO DISTRDEV.SOLRILOR_USER (USER_ID, USER_LOGIN, USER_PASSWORD, NAME) VALUES " +
@@ -107,6 +107,7 @@ namespace Distributor.Admin.Classes.Tests
             var key = pool.AddUser(user);
 
             Assert.Equal(user.ToPassport(), key);
+            Assert.Equal(string.Empty, pool.AddUser(user));
             var row = Sql("SELECT LOGIN_ID, DATE_LOGIN, DATE_LOGOUT FROM DISTRDEV.CERBER_LOGS WHERE USER_KEY = @p0", key).Single();
             Assert.Equal(new object[] { 9001L, user.LogonTime, DBNull.Value }, row);
             Assert.Same(user, pool.Users.Single());
@@ -122,11 +123,12 @@ namespace Distributor.Admin.Classes.Tests
             Session(9100, day.AddHours(9), pool);
             Session(9002, day.AddHours(10), pool);
             Session(9002, day.AddDays(1).AddHours(9), pool);
+            Session(9003, day.AddHours(11), pool);
 
             var users = GetUsers(day);
 
-            Assert.Equal(new[] { "Иванов Иван", "Petrov P." }, users.Select(u => u.LoginName));
-            Assert.Equal(new[] { day.AddHours(9), day.AddHours(10) }, users.Select(u => u.LogonTime));
+            Assert.Equal(new[] { "Иванов Иван", "Petrov P.", null }, users.Select(u => u.LoginName));
+            Assert.Equal(new[] { day.AddHours(9), day.AddHours(10), day.AddHours(11) }, users.Select(u => u.LogonTime));
             Assert.All(users, u => Assert.Null(u.LogoffTime));
         }
 
