@@ -69,8 +69,8 @@ namespace Distributor.Admin.Classes
             catch (CryptographicException e)
             {
                 Console.WriteLine("A cryptographic error occured: {0}", e.Message);
+                throw;
             }
-            return null;
         }
 
         public string DecryptString(string data)
@@ -92,17 +92,20 @@ namespace Distributor.Admin.Classes
             try
             {
                 var ms = new MemoryStream(data);
-                var cs = new CryptoStream(ms, _symm.CreateDecryptor(_symm.Key, _symm.IV), CryptoStreamMode.Read);
-                var decrypted = new byte[length];
-                cs.Read(decrypted, 0, decrypted.Length);
+                using (var decryptor = _symm.CreateDecryptor(_symm.Key, _symm.IV))
+                using (var cs = new CryptoStream(ms, decryptor, CryptoStreamMode.Read))
+                {
+                    var decrypted = new byte[length];
+                    cs.Read(decrypted, 0, decrypted.Length);
 
-                return decrypted;
+                    return decrypted;
+                }
             }
             catch (CryptographicException e)
             {
                 Console.WriteLine("A cryptographic error occured: {0}", e.Message);
+                throw;
             }
-            return null;
         }
     }
 }
