@@ -10,7 +10,7 @@ using Xunit;
 namespace Distributor.Admin.Classes.Tests
 {
     /// <summary>
-    /// The controllers against the PostgreSQL stand-in; rows of logins 9001-9002 and person 9100 are this class's own.
+    /// The controllers against the PostgreSQL stand-in; rows of logins 9001-9003 and person 9100 are this class's own.
     /// </summary>
     public class CerberControllerTests
     {
