@@ -1,8 +1,6 @@
 using System;
 using System.Linq;
 using System.Security.Authentication;
-using System.Security.Policy;
-using Devart.Data.Oracle.Linq;
 using DistrContext;
 using NLog;
 using System.Collections.Generic;

@@ -1,11 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Security.Cryptography;
-using System.Timers;
-using DistrContext;
-using Newtonsoft.Json;
-using Distributor.Admin.Classes.Properties;
-using NLog;
 
 namespace Distributor.Admin.Classes
 {

@@ -2,8 +2,6 @@ using System;
 using System.Security.Cryptography;
 using System.Text;
 
-using DistrContext;
-
 using Newtonsoft.Json;
 
 namespace Distributor.Admin.Classes

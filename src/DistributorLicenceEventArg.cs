@@ -1,9 +1,5 @@
 using System;
 
-using DistrContext;
-
-using NLog;
-
 namespace Distributor.Admin.Classes
 {
     public sealed class DistributorLicenceEventArg : EventArgs

@@ -1,8 +1,6 @@
 using System;
 using System.Diagnostics;
 using System.Timers;
-using Distributor.Admin.Classes.Properties;
-using NLog;
 
 namespace Distributor.Admin.Classes
 {

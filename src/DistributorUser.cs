@@ -1,11 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 
-using DistrContext;
-using NLog;
-
-using Newtonsoft.Json;
-
 namespace Distributor.Admin.Classes
 {
     [Serializable]

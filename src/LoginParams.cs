@@ -1,5 +1,4 @@
 using System;
-using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 
 namespace Distributor.Admin.Classes
