@@ -5,29 +5,29 @@ namespace Distributor.Admin.Classes
 {
     public static class CryptoExt
     {
-        public static string ToConnectionArguments(this ILoginParams loginCredention)
+        public static string ToConnectionArguments(this ILoginParams loginParams)
         {
-            if (loginCredention == null)
-                throw new ArgumentNullException("loginCredention");
+            if (loginParams == null)
+                throw new ArgumentNullException("loginParams");
             Encoding encoding = Encoding.UTF8;
-            string decr;
+            string encrypted;
             using (
                 var crypto =
                     new Rc5Crypto(encoding.GetBytes(DateTime.Now.Date.ToString("ddMMyyyy"))))
             {
                 string loginInfo =
-                    string.Format("{0} {1} {2}", loginCredention.DbUserLogin, loginCredention.DbUserPassword,
-                                  loginCredention.DistrubutorUserPassword);
-                decr = BitConverter.ToString(crypto.Encrypt(loginInfo));
+                    string.Format("{0} {1} {2}", loginParams.DbUserLogin, loginParams.DbUserPassword,
+                                  loginParams.DistrubutorUserPassword);
+                encrypted = BitConverter.ToString(crypto.Encrypt(loginInfo));
             }
             return string.Format("{0} {1}{2}{3} {4} {5} {6}",
-                                 loginCredention.TnsNames,
+                                 loginParams.TnsNames,
                                  '"',
-                                 loginCredention.BranchName,
+                                 loginParams.BranchName,
                                  '"',
-                                 loginCredention.LoginCredention.Login,
-                                 loginCredention.LoginCredention.Hash,
-                                 decr);
+                                 loginParams.LoginCredention.Login,
+                                 loginParams.LoginCredention.Hash,
+                                 encrypted);
         }
     }
 }
