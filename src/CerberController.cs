@@ -179,7 +179,7 @@ namespace Distributor.Admin.Classes
         /// </summary>
         /// <param name="beginDateTime">дата начала</param>
         /// <param name="endDateTime">дата окончания</param>
-        public void GetUsers(System.DateTime beginDateTime, System.DateTime endDateTime)
+        public void GetUsers(DateTime beginDateTime, DateTime endDateTime)
         {
             var arg = new CerberControllerEventArg();
             try

@@ -75,8 +75,7 @@ namespace Distributor.Admin.Classes
 
         public string DecryptString(string data)
         {
-            string text = data;
-            byte[] byteText = Convert.FromBase64String(text);
+            byte[] byteText = Convert.FromBase64String(data);
             byte[] value = Decrypt(byteText);
             string result = Encoding.UTF8.GetString(value).TrimEnd(new char[] { '\0' });
             return result;
